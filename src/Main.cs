@@ -20,7 +20,7 @@ namespace PassiveSeaDragon
 		{
 			// Patches every Harmony-annotated class in this assembly, under an id built from its
 			// name.
-			Harmony.CreateAndPatchAll(myAssembly, "Qualarix_" + myAssembly.GetName().Name);
+			new Harmony("Qualarix_" + myAssembly.GetName().Name).PatchAll(myAssembly);
 		}
 	}
 }
